@@ -1,7 +1,5 @@
 using MetroFramework.Forms;
 using System;
-using System.ComponentModel;
-using System.Drawing;
 using System.Windows.Forms;
 
 namespace ObveNo.WinForm.Forms.Mensagem
